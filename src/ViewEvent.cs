@@ -1,0 +1,7 @@
+public enum ViewEvent
+{
+    Sound,
+    Mirrors,
+    CameraChange,
+    ControlChange
+}
