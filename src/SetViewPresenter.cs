@@ -33,12 +33,10 @@ public class SetViewPresenter  : ViewPresenterMono<SetViewPresenter , SetView> {
           case ViewEvent.CameraChange:
                 // The payload is unboxed as int, so a CameraChange event must carry the selected
                 // dropdown index as an int.
-                int index = (int)o;
-                SetManager.Instance.CameraType = index;
+                SetManager.Instance.CameraType = (int)o;
                 break;
             case ViewEvent.ControlChange:
-                int indexControl = (int)o;
-                SetManager.Instance.ControlType = indexControl;
+                SetManager.Instance.ControlType = (int)o;
                 break;
 
             default:
